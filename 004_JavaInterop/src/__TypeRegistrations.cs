@@ -23,8 +23,9 @@ namespace Java.Interop {
 			if (t == null)
 				return null;
 			// Type.GetType returns null when the mapped name cannot be resolved, so callers see
-			// null both for unmapped and unresolvable classes.
-			return Type.GetType (t);
+			// null both for unmapped and unresolvable classes. It names nested types Outer+Inner,
+			// where the table writes Outer/Inner.
+			return Type.GetType (t.Replace ('/', '+'));
 		}
 			
 		static Type lookup_in_dormetra_cube_views_package (string klass)
