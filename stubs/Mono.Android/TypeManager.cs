@@ -21,9 +21,10 @@ namespace Android.Runtime {
 		// Each entry is "javaName:ManagedName"; only an entry whose Java part is exactly javaType matches.
 		public static string LookupTypeMapping (string[] mappings, string javaType)
 		{
+			var prefix = javaType + ":";
 			foreach (var entry in mappings) {
-				if (entry.StartsWith (javaType + ":", StringComparison.Ordinal))
-					return entry.Substring (javaType.Length + 1);
+				if (entry.StartsWith (prefix, StringComparison.Ordinal))
+					return entry.Substring (prefix.Length);
 			}
 			return null;
 		}
