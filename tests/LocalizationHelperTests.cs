@@ -47,10 +47,12 @@ namespace Doodle.Localization.Tests
         }
 
         [Fact]
-        public void DurationDropsTheHours()
+        public void DurationKeepsTheHours()
         {
             Use("en");
-            Assert.Equal("5:30", LocalizationHelper.GetLocalizedDuration(new TimeSpan(1, 5, 30)));
+            Assert.Equal("5:30", LocalizationHelper.GetLocalizedDuration(new TimeSpan(0, 5, 30)));
+            Assert.Equal("1:05:30", LocalizationHelper.GetLocalizedDuration(new TimeSpan(1, 5, 30)));
+            Assert.Equal("25:00:00", LocalizationHelper.GetLocalizedDuration(TimeSpan.FromHours(25)));
         }
     }
 }

@@ -105,9 +105,11 @@ namespace Doodle.Localization
         {
             try
             {
-                // Minutes stay unbounded only below an hour; the hours part is dropped, so 1:05:30
-                // formats as "5:30".
-                return span.ToString("m\\:ss", AppResources.Culture);
+                // Below an hour minutes lead ("5:30"); from an hour on the total hours lead, so
+                // 1:05:30 formats as "1:05:30".
+                return span.TotalHours >= 1
+                    ? $"{(int)span.TotalHours}:{span.ToString("mm\\:ss", AppResources.Culture)}"
+                    : span.ToString("m\\:ss", AppResources.Culture);
             }
             catch
             {
